@@ -26,6 +26,7 @@ namespace TORMENEX
             this.Hide();
             windows.Menu menu = new windows.Menu();
             menu.Show();
+            Application.Current.MainWindow = menu;
             
         }
     }
