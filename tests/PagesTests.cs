@@ -29,6 +29,9 @@ namespace TORMENEX.Tests
         {
             string startupUri = (string)Page("App.xaml").Attribute("StartupUri")!;
             Assert.Equal("TORMENEX.MainWindow", (string?)Page(startupUri).Attribute(X + "Class"));
+            // The start window is only hidden, so the program ends when the menu, once shown, is the main window.
+            Assert.Equal("OnMainWindowClose", (string?)Page("App.xaml").Attribute("ShutdownMode"));
+            Assert.Matches(@"menu\.Show\(\);\s*Application\.Current\.MainWindow = menu;", File.ReadAllText(Src(startupUri + ".cs")));
         }
 
         [Fact]
