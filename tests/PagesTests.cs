@@ -27,10 +27,11 @@ namespace TORMENEX.Tests
         [Fact]
         public void StartupUriOpensTheStartWindow()
         {
-            string startupUri = (string)Page("App.xaml").Attribute("StartupUri")!;
+            XElement app = Page("App.xaml");
+            string startupUri = (string)app.Attribute("StartupUri")!;
             Assert.Equal("TORMENEX.MainWindow", (string?)Page(startupUri).Attribute(X + "Class"));
             // The start window is only hidden, so the program ends when the menu, once shown, is the main window.
-            Assert.Equal("OnMainWindowClose", (string?)Page("App.xaml").Attribute("ShutdownMode"));
+            Assert.Equal("OnMainWindowClose", (string?)app.Attribute("ShutdownMode"));
             Assert.Matches(@"menu\.Show\(\);\s*Application\.Current\.MainWindow = menu;", File.ReadAllText(Src(startupUri + ".cs")));
         }
 
