@@ -9,7 +9,7 @@ namespace TORMENEX.windows
     /// </summary>
     public partial class Menu : Window
     {
-        public string bracket = "";
+        public string basket = "";
         /// <summary>
         /// Running total of tapped prices, starting at zero; every item handler adds to it and then
         /// calls Update.
@@ -132,11 +132,11 @@ namespace TORMENEX.windows
         }
 
         /// <summary>
-        /// Changes only bracket; the receipt box and the total are left as they are.
+        /// Changes only basket; the receipt box and the total are left as they are.
         /// </summary>
         public void AddNewProduct(string ProductName)
         {
-            bracket = bracket + Environment.NewLine + ProductName;
+            basket = basket + Environment.NewLine + ProductName;
         }
     }
 }
